@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -23,7 +21,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item1_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T1>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T1>(intPtr, false, true);
 		}
 	}
 
@@ -37,7 +35,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item2_Public_get_T2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T2>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T2>(intPtr, false, true);
 		}
 	}
 
@@ -51,7 +49,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item3_Public_get_T3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T3>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T3>(intPtr, false, true);
 		}
 	}
 
@@ -65,7 +63,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item4_Public_get_T4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T4>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T4>(intPtr, false, true);
 		}
 	}
 
@@ -79,7 +77,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item5_Public_get_T5_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T5>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T5>(intPtr, false, true);
 		}
 	}
 
@@ -93,7 +91,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item6_Public_get_T6_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T6>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T6>(intPtr, false, true);
 		}
 	}
 
@@ -107,7 +105,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item7_Public_get_T7_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T7>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T7>(intPtr, false, true);
 		}
 	}
 
@@ -121,7 +119,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rest_Public_get_TRest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<TRest>(intPtr, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<TRest>(intPtr, false, true);
 		}
 	}
 
@@ -232,7 +230,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item1));
-			return IL2CPP.PointerToValueGeneric<T1>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T1>(exc, true, false);
 		}
 	}
 
@@ -241,7 +239,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item2));
-			return IL2CPP.PointerToValueGeneric<T2>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T2>(exc, true, false);
 		}
 	}
 
@@ -250,7 +248,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item3));
-			return IL2CPP.PointerToValueGeneric<T3>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T3>(exc, true, false);
 		}
 	}
 
@@ -259,7 +257,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item4));
-			return IL2CPP.PointerToValueGeneric<T4>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T4>(exc, true, false);
 		}
 	}
 
@@ -268,7 +266,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item5));
-			return IL2CPP.PointerToValueGeneric<T5>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T5>(exc, true, false);
 		}
 	}
 
@@ -277,7 +275,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item6));
-			return IL2CPP.PointerToValueGeneric<T6>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T6>(exc, true, false);
 		}
 	}
 
@@ -286,7 +284,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item7));
-			return IL2CPP.PointerToValueGeneric<T7>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T7>(exc, true, false);
 		}
 	}
 
@@ -295,7 +293,7 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		get
 		{
 			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Rest));
-			return IL2CPP.PointerToValueGeneric<TRest>(exc, returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<TRest>(exc, true, false);
 		}
 	}
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 
 namespace Il2CppSystem
 {

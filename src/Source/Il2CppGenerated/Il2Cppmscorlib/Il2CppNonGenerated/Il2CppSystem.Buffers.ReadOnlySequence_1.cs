@@ -1,9 +1,5 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -285,7 +281,7 @@ namespace Il2CppSystem.Buffers
         {
             System.IntPtr ptr;
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(position);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(position));
             System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Buffers.ReadOnlySequence<T>.NativeMethodInfoPtr_GetIndex_Private_Static_Int32_byref_SequencePosition_0, (System.IntPtr)0, (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -298,8 +294,8 @@ namespace Il2CppSystem.Buffers
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ptr;
             System.IntPtr* args = stackalloc System.IntPtr[2];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(start);
-            *(System.IntPtr*)((byte*)args + (nint)1 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(end);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(start));
+            *(System.IntPtr*)((byte*)args + (nint)1 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(end));
             System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Buffers.ReadOnlySequence<T>.NativeMethodInfoPtr_SliceImpl_Private_ReadOnlySequence_1_T_byref_SequencePosition_byref_SequencePosition_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new Il2CppSystem.Buffers.ReadOnlySequence<T>(resultPtr);
@@ -312,7 +308,7 @@ namespace Il2CppSystem.Buffers
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ptr;
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(start);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(start));
             System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Buffers.ReadOnlySequence<T>.NativeMethodInfoPtr_SliceImpl_Private_ReadOnlySequence_1_T_byref_SequencePosition_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new Il2CppSystem.Buffers.ReadOnlySequence<T>(resultPtr);
@@ -490,7 +486,7 @@ namespace Il2CppSystem.Buffers
             {
                 System.IntPtr ptr;
                 System.IntPtr* args = stackalloc System.IntPtr[1];
-                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sequence);
+                *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sequence));
                 System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Buffers.ReadOnlySequence<T>.Enumerator.NativeMethodInfoPtr__ctor_Public_Void_byref_ReadOnlySequence_1_T_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
