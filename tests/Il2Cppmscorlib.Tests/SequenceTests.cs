@@ -9,6 +9,7 @@ namespace Il2Cppmscorlib.Tests;
 public unsafe class SequenceTests
 {
     private static readonly nint SpanOfChar = Il2CppClassPointerStore<ReadOnlySpan<char>>.NativeClassPtr;
+    private static readonly nint Position = Il2CppClassPointerStore<SequencePosition>.NativeClassPtr;
 
     [Fact]
     public void CharSequenceOverAnArray()
@@ -22,6 +23,21 @@ public unsafe class SequenceTests
         var enumerator = sequence.GetEnumerator();
         Assert.True(enumerator.MoveNext());
         Assert.Equal("hello", new ReadOnlySequence<char>(enumerator.Current).ToString());
+        Assert.False(enumerator.MoveNext());
+    }
+
+    [Fact]
+    public void EnumeratorTakesTheSequenceByReference()
+    {
+        var array = Game.Chars("hello");
+        var sequence = new ReadOnlySequence<char>(array).Slice(Game.Position(array, 1));
+        var enumerator = new ReadOnlySequence<char>.Enumerator(ref sequence);
+
+        Assert.Equal("ello", enumerator._sequence.ToString());
+        Assert.Equal(array.Pointer, Game.Field<nint>(enumerator._next, Position, "_object"));
+        Assert.True(enumerator.MoveNext());
+        Assert.Equal("ello", new ReadOnlySequence<char>(enumerator._currentMemory).ToString());
+        Assert.Equal(0, Game.Field<nint>(enumerator._next, Position, "_object"));
         Assert.False(enumerator.MoveNext());
     }
 
