@@ -62,7 +62,7 @@ public static unsafe partial class Mscorlib
                 M("get_IsSingleSegment", 0, (m, self, a) => Runtime.Bool(((SequenceData*)self)->StartObject == ((SequenceData*)self)->EndObject)),
                 M("get_First", 0, FirstBuffer), M("get_FirstSpan", 0, FirstSpan),
                 M("get_Start", 0, (m, self, a) => BoxPosition(Start((SequenceData*)self))),
-                M("get_End", 0, (m, self, a) => BoxPosition(new PositionData { Object = ((SequenceData*)self)->EndObject, Integer = ((SequenceData*)self)->EndInteger & Runtime.IndexMask })),
+                M("get_End", 0, (m, self, a) => BoxPosition(new PositionData { Object = ((SequenceData*)self)->EndObject, Integer = Index(((SequenceData*)self)->EndInteger) })),
                 M(".ctor", 4), M(".ctor", 4), M(".ctor", 1, ArraySequence), M(".ctor", 1, MemorySequence),
                 M("Slice", 2), M("Slice", 2), M("Slice", 2), M("Slice", 2), M("Slice", 2), M("Slice", 2),
                 M("Slice", 2, SliceBetween), M("Slice", 1, SliceFrom), M("Slice", 1),
@@ -71,7 +71,7 @@ public static unsafe partial class Mscorlib
                 M("GetFirstBuffer", 0, FirstBuffer), M("GetFirstBufferSlow", 2), M("GetFirstSpan", 0, FirstSpan), M("GetFirstSpanSlow", 2),
                 M("Seek", 2), M("Seek", 2), M("SeekMultiSegment", 5), M("BoundsCheck", 2), M("BoundsCheck", 4), M("GetEndPosition", 6),
                 M("GetSequenceType", 0, (m, self, a) => Runtime.Int(-(2 * (((SequenceData*)self)->StartInteger >> 31) + (((SequenceData*)self)->EndInteger >> 31)))),
-                M("GetIndex", 1, (m, self, a) => Runtime.Int(((PositionData*)a[0])->Integer & Runtime.IndexMask)),
+                M("GetIndex", 1, (m, self, a) => Runtime.Int(Index(((PositionData*)a[0])->Integer))),
                 M("GetIndex", 1),
                 M("SliceImpl", 2, (m, self, a) => BoxSequence(m.Class, Slice((SequenceData*)self, *(PositionData*)a[0], *(PositionData*)a[1]))),
                 M("SliceImpl", 1, (m, self, a) => BoxSequence(m.Class, Slice((SequenceData*)self, *(PositionData*)a[0]))),
@@ -118,7 +118,7 @@ public static unsafe partial class Mscorlib
                 M("Format", 1), M("op_Inequality", 2));
     }
 
-    private static int Index(int integer) => integer & Runtime.IndexMask;
+    private static int Index(int integer) => integer & 0x7FFFFFFF;
 
     private static int Length(SequenceData* sequence) => Index(sequence->EndInteger) - Index(sequence->StartInteger);
 

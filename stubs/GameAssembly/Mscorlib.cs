@@ -80,7 +80,7 @@ public static unsafe partial class Mscorlib
     }
 
     // The .NET value of a primitive box or a string, else null.
-    public static object ToManaged(nint obj)
+    private static object ToManaged(nint obj)
     {
         if (obj == 0)
             return null;
@@ -90,7 +90,7 @@ public static unsafe partial class Mscorlib
         return primitives.TryGetValue(klass, out var read) ? read(obj + Il2CppClass.HeaderSize) : null;
     }
 
-    public static nint TypeObject(Il2CppClass klass)
+    private static nint TypeObject(Il2CppClass klass)
     {
         if (!typeObjects.TryGetValue(klass, out var obj))
         {

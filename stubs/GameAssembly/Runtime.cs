@@ -42,7 +42,7 @@ public sealed class Il2CppImage
     public nint Pointer { get; }
 
     public Il2CppClass Find(string namespaze, string name) =>
-        classes.GetValueOrDefault((namespaze ?? "", name));
+        classes.GetValueOrDefault((namespaze, name));
 
     public Il2CppClass Define(string namespaze, string name, Il2CppClass parent, bool isValueType = false,
         int genericParameters = 0, Il2CppClass declaringType = null, params string[] interfaces)
@@ -152,7 +152,7 @@ public sealed unsafe class Il2CppClass
         return instance;
     }
 
-    public Il2CppClass ArrayClass => arrayClass ??= new Il2CppClass(Namespace, Name + "[]", Runtime.ArrayParent, false, null, null, []) { ElementClass = this };
+    public Il2CppClass ArrayClass => arrayClass ??= new Il2CppClass(Namespace, Name + "[]", Mscorlib.Object, false, null, null, []) { ElementClass = this };
 
     public bool Implements(string interfaceName)
     {
@@ -279,10 +279,6 @@ public sealed class Il2CppMethod
 // Objects, boxes, strings, arrays and calls, as the runtime makes them.
 public static unsafe class Runtime
 {
-    public const int IndexMask = 0x7FFFFFFF;
-
-    internal static Il2CppClass ArrayParent => Mscorlib.Object;
-
     public static Il2CppClass ClassOf(nint obj) => Handles.Get<Il2CppClass>(*(nint*)obj);
 
     public static nint New(Il2CppClass klass)

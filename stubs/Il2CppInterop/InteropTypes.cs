@@ -95,10 +95,7 @@ namespace Il2CppInterop.Runtime
     {
         public Il2CppException(nint exception) : base(Describe(exception))
         {
-            Il2CppExceptionPointer = exception;
         }
-
-        public nint Il2CppExceptionPointer { get; }
 
         public static void RaiseExceptionIfNecessary(nint returnedException)
         {
