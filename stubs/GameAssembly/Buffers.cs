@@ -48,7 +48,7 @@ public static unsafe partial class Mscorlib
             .Field("_object", _ => Object).Field("_index", _ => Int32).Field("_length", _ => Int32);
         ReadOnlySpan = Image.Define("System", "ReadOnlySpan`1", ValueType, true, 1).Field("_reference", _ => IntPtr).Field("_length", _ => Int32);
         Span = Image.Define("System", "Span`1", ValueType, true, 1).Field("_reference", _ => IntPtr).Field("_length", _ => Int32);
-        SequencePosition = Image.Define("System.Buffers", "SequencePosition", ValueType, true).Field("_object", _ => Object).Field("_integer", _ => Int32);
+        SequencePosition = Image.Define("System", "SequencePosition", ValueType, true).Field("_object", _ => Object).Field("_integer", _ => Int32);
         SpanAction = Image.Define("System.Buffers", "SpanAction`2", Object, genericParameters: 2)
             .Field("m_target", _ => Object).Field("method", _ => IntPtr)
             .MethodsFrom(100674990, M("Invoke", 2, InvokeSpanAction));
