@@ -19,9 +19,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item1_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item1_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T1>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<T1>(resultPtr, false, true);
 		}
 	}
 
@@ -33,9 +33,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item2_Public_get_T2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item2_Public_get_T2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T2>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<T2>(resultPtr, false, true);
 		}
 	}
 
@@ -47,9 +47,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item3_Public_get_T3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item3_Public_get_T3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T3>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<T3>(resultPtr, false, true);
 		}
 	}
 
@@ -61,9 +61,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item4_Public_get_T4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item4_Public_get_T4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T4>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<T4>(resultPtr, false, true);
 		}
 	}
 
@@ -75,9 +75,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item5_Public_get_T5_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item5_Public_get_T5_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T5>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<T5>(resultPtr, false, true);
 		}
 	}
 
@@ -89,9 +89,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item6_Public_get_T6_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item6_Public_get_T6_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T6>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<T6>(resultPtr, false, true);
 		}
 	}
 
@@ -103,9 +103,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item7_Public_get_T7_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item7_Public_get_T7_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T7>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<T7>(resultPtr, false, true);
 		}
 	}
 
@@ -117,9 +117,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rest_Public_get_TRest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rest_Public_get_TRest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<TRest>(intPtr, false, true);
+			return IL2CPP.PointerToValueGeneric<TRest>(resultPtr, false, true);
 		}
 	}
 
@@ -229,8 +229,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item1));
-			return IL2CPP.PointerToValueGeneric<T1>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item1));
+			return IL2CPP.PointerToValueGeneric<T1>(fieldPtr, true, false);
 		}
 	}
 
@@ -238,8 +238,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item2));
-			return IL2CPP.PointerToValueGeneric<T2>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item2));
+			return IL2CPP.PointerToValueGeneric<T2>(fieldPtr, true, false);
 		}
 	}
 
@@ -247,8 +247,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item3));
-			return IL2CPP.PointerToValueGeneric<T3>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item3));
+			return IL2CPP.PointerToValueGeneric<T3>(fieldPtr, true, false);
 		}
 	}
 
@@ -256,8 +256,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item4));
-			return IL2CPP.PointerToValueGeneric<T4>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item4));
+			return IL2CPP.PointerToValueGeneric<T4>(fieldPtr, true, false);
 		}
 	}
 
@@ -265,8 +265,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item5));
-			return IL2CPP.PointerToValueGeneric<T5>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item5));
+			return IL2CPP.PointerToValueGeneric<T5>(fieldPtr, true, false);
 		}
 	}
 
@@ -274,8 +274,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item6));
-			return IL2CPP.PointerToValueGeneric<T6>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item6));
+			return IL2CPP.PointerToValueGeneric<T6>(fieldPtr, true, false);
 		}
 	}
 
@@ -283,8 +283,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item7));
-			return IL2CPP.PointerToValueGeneric<T7>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item7));
+			return IL2CPP.PointerToValueGeneric<T7>(fieldPtr, true, false);
 		}
 	}
 
@@ -292,8 +292,8 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		get
 		{
-			nint exc = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Rest));
-			return IL2CPP.PointerToValueGeneric<TRest>(exc, true, false);
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Rest));
+			return IL2CPP.PointerToValueGeneric<TRest>(fieldPtr, true, false);
 		}
 	}
 
@@ -303,11 +303,11 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -316,12 +316,12 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[2];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(other);
-		*(nint*)((nuint)intPtr + (nuint)checked((nuint)1u * (nuint)sizeof(nint))) = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_Equals_Private_Virtual_Final_New_Boolean_Object_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(other);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(comparer);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_Equals_Private_Virtual_Final_New_Boolean_Object_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -330,11 +330,11 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -343,12 +343,12 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[2];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(other);
-		*(nint*)((nuint)intPtr + (nuint)checked((nuint)1u * (nuint)sizeof(nint))) = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_IComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(other);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(comparer);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_IComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -357,9 +357,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -368,11 +368,11 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(comparer);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -381,11 +381,11 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(comparer);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -394,9 +394,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(exc2);
+		return IL2CPP.Il2CppStringToManaged(resultPtr);
 	}
 
 	[CallerCount(0)]
@@ -405,11 +405,11 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sb);
-		nint exc2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_ToString_Private_Virtual_Final_New_String_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(sb);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_ToString_Private_Virtual_Final_New_String_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(exc2);
+		return IL2CPP.Il2CppStringToManaged(resultPtr);
 	}
 
 	public virtual unsafe int System_Runtime_CompilerServices_ITuple_Length
@@ -420,9 +420,9 @@ public class Tuple<T1, T2, T3, T4, T5, T6, T7, TRest> : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint exc2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Runtime_CompilerServices_ITuple_get_Length_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Runtime_CompilerServices_ITuple_get_Length_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(exc2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 	}
 }
