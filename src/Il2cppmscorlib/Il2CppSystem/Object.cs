@@ -22,9 +22,9 @@ public class Object : Il2CppObjectBase
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 }

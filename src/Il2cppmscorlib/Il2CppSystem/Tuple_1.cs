@@ -60,9 +60,9 @@ public class Tuple<T1> : Object
         get
         {
             var intPtr = (nint)0;
-            var intPtr2 = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item1_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item1_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return IL2CPP.PointerToValueGeneric<T1>(intPtr2, false, true);
+            return IL2CPP.PointerToValueGeneric<T1>(resultPtr, false, true);
         }
     }
 
@@ -72,10 +72,10 @@ public class Tuple<T1> : Object
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 
     [CallerCount(0)]
@@ -88,10 +88,10 @@ public class Tuple<T1> : Object
             IL2CPP.Il2CppObjectBaseToPtr(other),
             IL2CPP.Il2CppObjectBaseToPtr(comparer)
         };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_Equals_Private_Virtual_Final_New_Boolean_Object_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_Equals_Private_Virtual_Final_New_Boolean_Object_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 
     [CallerCount(0)]
@@ -100,10 +100,10 @@ public class Tuple<T1> : Object
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(int*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 
     [CallerCount(0)]
@@ -116,10 +116,10 @@ public class Tuple<T1> : Object
             IL2CPP.Il2CppObjectBaseToPtr(other),
             IL2CPP.Il2CppObjectBaseToPtr(comparer)
         };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_IComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_IComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(int*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 
     [CallerCount(0)]
@@ -127,10 +127,10 @@ public class Tuple<T1> : Object
     public unsafe override int GetHashCode()
     {
         var intPtr = (nint)0;
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(int*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 
     [CallerCount(0)]
@@ -139,10 +139,10 @@ public class Tuple<T1> : Object
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(comparer) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IStructuralEquatable_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(int*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 
     [CallerCount(0)]
@@ -151,10 +151,10 @@ public class Tuple<T1> : Object
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(comparer) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return *(int*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+        return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
 
     [CallerCount(0)]
@@ -162,10 +162,10 @@ public class Tuple<T1> : Object
     public unsafe override string ToString()
     {
         var intPtr = (nint)0;
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return IL2CPP.Il2CppStringToManaged(originalMethodBody);
+        return IL2CPP.Il2CppStringToManaged(resultPtr);
     }
 
     [CallerCount(0)]
@@ -174,10 +174,10 @@ public class Tuple<T1> : Object
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(sb) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_ToString_Private_Virtual_Final_New_String_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_ITupleInternal_ToString_Private_Virtual_Final_New_String_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return IL2CPP.Il2CppStringToManaged(originalMethodBody);
+        return IL2CPP.Il2CppStringToManaged(resultPtr);
     }
 
     public virtual unsafe int System_Runtime_CompilerServices_ITuple_Length
@@ -187,10 +187,10 @@ public class Tuple<T1> : Object
         get
         {
             var intPtr = (nint)0;
-            var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Runtime_CompilerServices_ITuple_get_Length_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Runtime_CompilerServices_ITuple_get_Length_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+            return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
         }
     }
 

@@ -29,20 +29,20 @@ public class Type : Object
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { (nint)(&handle) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_internal_from_handle_Private_Static_Type_IntPtr_0, 0, (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_internal_from_handle_Private_Static_Type_IntPtr_0, 0, (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return originalMethodBody == 0 ? null : Il2CppObjectPool.Get<Type>(originalMethodBody);
+        return resultPtr == 0 ? null : Il2CppObjectPool.Get<Type>(resultPtr);
     }
 
     public virtual unsafe Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
     {
         var intPtr = (nint)0;
         nint* array = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(typeArguments) };
-        var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeGenericType_Public_Virtual_New_Type_Il2CppReferenceArray_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        var resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeGenericType_Public_Virtual_New_Type_Il2CppReferenceArray_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-        return originalMethodBody == 0 ? null : Il2CppObjectPool.Get<Type>(originalMethodBody);
+        return resultPtr == 0 ? null : Il2CppObjectPool.Get<Type>(resultPtr);
     }
 
     public virtual unsafe RuntimeTypeHandle TypeHandle
@@ -50,10 +50,10 @@ public class Type : Object
         get
         {
             var intPtr = (nint)0;
-            var originalMethodBody = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_New_get_RuntimeTypeHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            var resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_New_get_RuntimeTypeHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
-            return *(RuntimeTypeHandle*)(nint)IL2CPP.il2cpp_object_unbox(originalMethodBody);
+            return *(RuntimeTypeHandle*)IL2CPP.il2cpp_object_unbox(resultPtr);
         }
     }
 }
