@@ -176,11 +176,11 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr* args = stackalloc IntPtr[1 * sizeof (IntPtr)];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) obj);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1055699, XrefRangeEnd = 1055716, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -189,12 +189,12 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr* args = stackalloc IntPtr[2 * sizeof (IntPtr)];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) other);
-			args[1 * sizeof(IntPtr) / sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) comparer);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(other);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(comparer);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_Collections_IStructuralEquatable_Equals_Private_Virtual_Final_New_Boolean_Object_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1055716, XrefRangeEnd = 1055722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -203,11 +203,11 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr* args = stackalloc IntPtr[1 * sizeof (IntPtr)];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) obj);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_IComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1055722, XrefRangeEnd = 1055739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -216,12 +216,12 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr* args = stackalloc IntPtr[2 * sizeof (IntPtr)];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) other);
-			args[1 * sizeof(IntPtr) / sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) comparer);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(other);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(comparer);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_Collections_IStructuralComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_IComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1055739, XrefRangeEnd = 1055746, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -230,9 +230,9 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1055746, XrefRangeEnd = 1055762, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -241,11 +241,11 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr* args = stackalloc IntPtr[1 * sizeof (IntPtr)];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) comparer);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(comparer);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_Collections_IStructuralEquatable_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1055762, XrefRangeEnd = 1055766, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -254,11 +254,11 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr* args = stackalloc IntPtr[1 * sizeof (IntPtr)];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) comparer);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(comparer);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_ITupleInternal_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1055766, XrefRangeEnd = 1055775, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -267,7 +267,7 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -278,8 +278,8 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr* args = stackalloc IntPtr[1 * sizeof (IntPtr)];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) sb);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(sb);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_ITupleInternal_ToString_Private_Virtual_Final_New_String_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -335,11 +335,11 @@ namespace Il2CppSystem
 			[CallerCount(0)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_Runtime_CompilerServices_ITuple_get_Length_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out exceptionPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tuple<T1, T2, T3, T4, T5, T6, T7>.NativeMethodInfoPtr_System_Runtime_CompilerServices_ITuple_get_Length_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
