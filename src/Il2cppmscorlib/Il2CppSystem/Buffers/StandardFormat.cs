@@ -53,7 +53,7 @@ public struct StandardFormat
 	{
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)format));
+		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format));
 		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_StandardFormat_ReadOnlySpan_1_Char_0, (nint)0, (void**)intPtr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(StandardFormat*)IL2CPP.il2cpp_object_unbox(intPtr2);
