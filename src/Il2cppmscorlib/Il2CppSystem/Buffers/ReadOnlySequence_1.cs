@@ -198,7 +198,7 @@ namespace Il2CppSystem.Buffers
             System.IntPtr ptr;
             System.IntPtr* args = stackalloc System.IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(start));
-            *(System.IntPtr*)((byte*)args + (nint)1 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(end));
+            args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(end));
             System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Buffers.ReadOnlySequence<T>.NativeMethodInfoPtr_Slice_Public_ReadOnlySequence_1_T_SequencePosition_SequencePosition_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new Il2CppSystem.Buffers.ReadOnlySequence<T>(resultPtr);
@@ -295,7 +295,7 @@ namespace Il2CppSystem.Buffers
             System.IntPtr ptr;
             System.IntPtr* args = stackalloc System.IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(start));
-            *(System.IntPtr*)((byte*)args + (nint)1 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(end));
+            args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(end));
             System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Buffers.ReadOnlySequence<T>.NativeMethodInfoPtr_SliceImpl_Private_ReadOnlySequence_1_T_byref_SequencePosition_byref_SequencePosition_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new Il2CppSystem.Buffers.ReadOnlySequence<T>(resultPtr);
@@ -592,7 +592,7 @@ namespace Il2CppSystem.Buffers
                 System.IntPtr ptr;
                 System.IntPtr* args = stackalloc System.IntPtr[2];
                 *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(span));
-                *(System.IntPtr*)((byte*)args + (nint)1 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sequence));
+                args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sequence));
                 System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Buffers.ReadOnlySequence<T>.__c.NativeMethodInfoPtr__ToString_b__33_0_Internal_Void_Span_1_Char_ReadOnlySequence_1_Char_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
